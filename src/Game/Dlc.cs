@@ -1,4 +1,3 @@
-using RAGE.NUI;
 using SeldaNex;
 
 namespace RAGE.Game

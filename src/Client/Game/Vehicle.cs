@@ -2,7 +2,7 @@ using SeldaNex;
 
 namespace RAGE.Game
 {
-    public class Vehicle
+    public partial class Vehicle
     {
         public static void SetVehicleSteerBias(int vehicle, float value)
         {
@@ -259,7 +259,7 @@ namespace RAGE.Game
             Invoker.Invoke(0xBFDF984E2C22B94F);
         }
 
-        public class Unknown
+        public partial class Unknown
         {
             public static int _0x0419B167EE128F33(int p0, int p1)
             {

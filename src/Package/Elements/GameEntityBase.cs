@@ -753,12 +753,12 @@ namespace RAGE.Elements
 
         public int AddBlipFor()
         {
-            return Ui.AddBlipForEntity(Handle);
+            return RAGE.Game.Ui.AddBlipForEntity(Handle);
         }
 
         public int GetBlipFrom()
         {
-            return Ui.GetBlipFromEntity(Handle);
+            return RAGE.Game.Ui.GetBlipFromEntity(Handle);
         }
 
         public void ClearRoomFor()

@@ -1,5 +1,4 @@
 using SeldaNex;
-using RAGE.Math;
 
 namespace RAGE.Game
 {

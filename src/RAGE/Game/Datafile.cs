@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using RAGE.NUI;
 using SeldaNex;
 
 namespace RAGE.Game

@@ -1,11 +1,10 @@
 using SeldaNex;
 using System.Runtime.InteropServices;
-using RAGE.Math;
 
 
 namespace RAGE.Game
 {
-    public class Network
+    public partial class Network
     {
         public static bool NetworkDoesNetworkIdExist(int netID) 
         {

@@ -55,7 +55,7 @@ namespace RAGE.Game
         {
             Native.PushEventInt.Invoke(inputGroup);
             Native.PushEventInt.Invoke(control);
-            Native.PushEventInt.Invoke(1);
+            Native.PushEventBoolean.Invoke(enable);
             Native.Invoke.Invoke(0x351220255D64C155);
         }
 
@@ -67,7 +67,7 @@ namespace RAGE.Game
         {
             Native.PushEventInt.Invoke(inputGroup);
             Native.PushEventInt.Invoke(control);
-            Native.PushEventInt.Invoke(1);
+            Native.PushEventBoolean.Invoke(p2);
             Native.Invoke.Invoke(0x0499D7B09FC9B407);
             return Marshal.PtrToStringUTF8(Native.GetInvokeReturnString.Invoke());
         }

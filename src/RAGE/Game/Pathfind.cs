@@ -1,6 +1,4 @@
-using SeldaNex = RAGE.Internals.Scripting;
 using RAGE.Elements;
-using RAGE.NUI;
 using RAGE.Game; using RAGE;
 namespace RAGE.Game {
 	public class Pathfind {

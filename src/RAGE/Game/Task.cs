@@ -1,7 +1,6 @@
 using System;
 using RAGE;
 using RAGE.Elements;
-using RAGE.NUI;
 using SeldaNex;
 
 namespace RAGE.Game

@@ -3,9 +3,9 @@ using SeldaNex;
 
 namespace RAGE.Game
 {
-    public class Network
+    public partial class Network
     {
-        public class Unknown
+        public partial class Unknown
         {
             public static int _0xCA94551B50B4932C(int p0)
             {

@@ -1,6 +1,5 @@
 using System.Dynamic;
 using SeldaNex;
-using Native = RAGE.Game.Unknown;
 
 
 

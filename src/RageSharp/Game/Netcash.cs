@@ -1,8 +1,4 @@
-using RAGE.Numerics;
 using System.Runtime.InteropServices;
-using static RAGE.RageGame;
-using static RAGE.Vector;
-using static RAGE.AutomaticOverloads;
 using static SeldaNex.Invoker;
 
 namespace RAGE.Game

@@ -1,5 +1,5 @@
 namespace RAGE.Game {
-    public class Network {
+    public partial class Network {
 
         public static void ActivateDamageTrackerOnNetworkId(int netID, bool p1)
         {

@@ -1,4 +1,3 @@
-using RAGE.Entity;
 using SeldaNex;
 using System.Runtime.InteropServices;
 

@@ -2,7 +2,6 @@ using System;
 using RAGE;
 using RAGE.Ui;
 using RAGE.Elements;
-using RAGE.Streaming;
 
 namespace RAGE.Elements
 {

@@ -116,7 +116,7 @@ namespace SeldaNex
 
                     case TypeCode.Object:
                         // Entity
-                        if (obj is Elements.Entity entity)
+                        if (obj is RAGE.Elements.Entity entity)
                         {
                             arg.Type = (byte)ArgumentTypes.Entity;
                             arg.EntityType = (byte)entity.Type;
@@ -180,7 +180,7 @@ namespace SeldaNex
                     return Marshal.PtrToStringUTF8(StringValue);
 
                 case ArgumentTypes.Entity:
-                    return EntityManager.GetAt((Elements.Type)EntityType, EntityId);
+                    return EntityManager.GetAt((RAGE.Elements.Type)EntityType, EntityId);
 
                 case ArgumentTypes.Object:
                     return JsonConvert.DeserializeObject(Marshal.PtrToStringUTF8(ObjectPtrValue));

@@ -1,6 +1,5 @@
 using SeldaNex;
 using System.Runtime.InteropServices;
-using static RAGE.Game.Enums;
  
 namespace RAGE.Game
 {

@@ -1,4 +1,3 @@
-using RAGE.Numerics;
 using SeldaNex;
 
 namespace RAGE.Game

@@ -1,6 +1,4 @@
-using RAGE.Math;
 using RAGE.Game;
-using RAGE.NUI;
 using SeldaNex;
 using Invoke = SeldaNex.Invoker;
 

@@ -1,5 +1,4 @@
 using SeldaNex;
-using SeldaNex.Enums;
 
 namespace RAGE.Game
 {
