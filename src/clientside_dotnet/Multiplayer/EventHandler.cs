@@ -113,7 +113,8 @@ namespace Multiplayer
             if (BlockEntityCreationEvent)
                 return;
 
-            Events.OnEntityCreated?.Invoke(EntityManager.Create((RAGE.Elements.Type)type, id, remoteId));
+            var entity = EntityManager.Create((RAGE.Elements.Type)type, id, remoteId);
+            Events.OnEntityCreated?.Invoke(entity);
         }
 
         static void OnEntityDestroyed(byte type, ushort id, ushort remoteId)
