@@ -45,8 +45,7 @@ unsafe partial class GameClient
     };
 
     static Type handler;
-    static TextWriter output = Console.Out;
-    static readonly object outputLock = new object();
+    internal static TextWriter output = Console.Out;
 
     static int Main(string[] args)
     {
@@ -110,7 +109,7 @@ unsafe partial class GameClient
 
     internal static void Print(string line)
     {
-        lock (outputLock)
+        lock (output)
             output.WriteLine(line);
     }
 
@@ -125,7 +124,7 @@ unsafe partial class GameClient
         long position = File.Exists(path) ? new FileInfo(path).Length : 0;
         return new Timer(_ =>
         {
-            lock (outputLock)
+            lock (output)
             {
                 if (!File.Exists(path) || new FileInfo(path).Length <= position)
                     return;

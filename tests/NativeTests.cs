@@ -1,0 +1,44 @@
+using Xunit;
+
+[Collection("client")]
+public class NativeTests
+{
+    [Fact]
+    public void NativesGetTheirArgumentsInOrderAndAnswerWhatTheGameSet()
+    {
+        var output = Client.Command(@"
+            float height = 0;
+            var found = RAGE.Game.Water.GetWaterHeight(1, 2.5f, -3, ref height);
+            var recording = 0;
+            var rotation = RAGE.Game.Vehicle.GetRotationOfVehicleRecordingAtTime(4, 0.5f, ref recording);
+            Chat.Output($""{found} {height} {RAGE.Game.Pad.GetControlInstructionalButton(2, 51, true)} {rotation.X} {rotation.Y} {rotation.Z} {RAGE.Game.Clock.GetClockHours()}"");",
+            "!native 0xF6829842C06AE524 12.5", "!native 0x0499D7B09FC9B407 \"b_1015\"", "!native 0x2058206FBE79A8AD [1,2,3]", "!native 0x25223CA6B4D20B7F 14");
+
+        Assert.Contains("native 0xF6829842C06AE524 (1, 2.5, -3, &float)", output);
+        Assert.Contains("native 0x2058206FBE79A8AD (4, 0.5, &int)", output);
+        Assert.Contains("native 0x0499D7B09FC9B407 (2, 51, true)", output);
+        Assert.Contains("chat: True 12.5 b_1015 1 2 3 14", output);
+    }
+
+    [Fact]
+    public void AnOutVectorIsReadFromTheGamesPaddedLayout()
+    {
+        var output = Client.Command(@"
+            var node = new Vector3(0, 0, 0);
+            var found = RAGE.Game.Pathfind.GetClosestMajorVehicleNode(1, 2, 3, node, 3f, 0);
+            Chat.Output($""{found} {node.X} {node.Y} {node.Z}"");",
+            "!native 0x2EABE3B06F58C1BE [4,5,6]");
+
+        Assert.Contains("native 0x2EABE3B06F58C1BE (1, 2, 3, &vector, 3, 0)", output);
+        Assert.Contains("chat: False 4 5 6", output);
+    }
+
+    [Fact]
+    public void EventNamesAreHashedWithXxh64()
+    {
+        var output = Client.Command(@"Events.CallRemote(""abc""); Events.CallRemote("""");");
+
+        Assert.Contains("server: event 0x44BC2CF5AD770999 ()", output);
+        Assert.Contains("server: event 0xEF46DB3751D8E999 ()", output);
+    }
+}
