@@ -102,7 +102,7 @@ unsafe partial class GameClient
         }
         catch (TargetInvocationException ex)
         {
-            Print("error: " + ex.InnerException);
+            Print("error: " + ex.InnerException.Message);
             return null;
         }
     }
