@@ -74,6 +74,8 @@ public class Hello : Events.Script
                 break;
             case "vehicle":
                 var car = Entities.Vehicles.GetAt(3);
+                if (car == null)
+                    break;
                 Chat.Output($"by remote id {Entities.Vehicles.GetAtRemote(7)?.Id}, by handle {Entities.Vehicles.GetAtHandle(car.Handle)?.Id}, unknown {Entities.Vehicles.GetAt(99) == null}");
                 car.Position = new Vector3(car.Position.X + 10, 20, 30);
                 car.SetEngineOn(true, true, false);
