@@ -509,24 +509,21 @@ namespace RAGE.Game
             {
                 var a = new float[6];
                 var b = new float[6];
-                fixed (float* tmpvarg0 = a)
+                fixed (float* tmpvarg0 = a, tmpvarg1 = b)
                 {
                     Invoker.PushEventVectorRef(tmpvarg0);
-                }
 
-                Invoker.PushEventInt(p1);
-                fixed (float* tmpvarg1 = b)
-                {
+                    Invoker.PushEventInt(p1);
                     Invoker.PushEventVectorRef(tmpvarg1);
-                }
 
-                Invoker.PushEventInt(p3);
-                Invoker.PushEventInt(p4);
-                Invoker.PushEventInt(p5);
-                Invoker.PushEventInt(p6);
-                Invoker.PushEventInt(p7);
-                Invoker.PushEventInt(p8);
-                Invoker.Invoke(0xA4822F1CF23F4810);
+                    Invoker.PushEventInt(p3);
+                    Invoker.PushEventInt(p4);
+                    Invoker.PushEventInt(p5);
+                    Invoker.PushEventInt(p6);
+                    Invoker.PushEventInt(p7);
+                    Invoker.PushEventInt(p8);
+                    Invoker.Invoke(0xA4822F1CF23F4810);
+                }
                 outVec.SetFromBuffer(a);
                 outVec1.SetFromBuffer(b);
                 return Invoker.GetInvokeReturnBool();
