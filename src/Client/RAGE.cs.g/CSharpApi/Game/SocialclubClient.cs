@@ -16,7 +16,7 @@ namespace RAGE.Game
         }
         public static unsafe void ScEmailMessagePushGamerToRecipList(ref int player)
         {
-            int player_ = 0;
+            int player_ = player;
             Invoker.PushEventIntRef(&player_);
             Invoker.Invoke(0x2330C12A7A605D16);
             player = player_;
