@@ -261,19 +261,18 @@ namespace RAGE.Game
         /// </summary>
         public static unsafe int StartNewScriptWithArgs( string scriptName, ref int args, int argCount, int stackSize)
         {
-            int a=0 ;
+            fixed (int* a = &args)
+            {
+                SeldaNex.Invoker.PushEventString.Invoke(scriptName);
 
-            SeldaNex.Invoker.PushEventString.Invoke(scriptName);
+                SeldaNex.Invoker.PushEventIntRef.Invoke(a);
 
-            SeldaNex.Invoker.PushEventIntRef.Invoke((int*)&a);
+                SeldaNex.Invoker.PushEventInt.Invoke(argCount);
 
-            SeldaNex.Invoker.PushEventInt.Invoke(argCount);
+                SeldaNex.Invoker.PushEventInt.Invoke(stackSize);
 
-            SeldaNex.Invoker.PushEventInt.Invoke(stackSize);
-
-            SeldaNex.Invoker.Invoke.Invoke(13311091582424151521uL);
-
-            args = a;
+                SeldaNex.Invoker.Invoke.Invoke(13311091582424151521uL);
+            }
             return SeldaNex.Invoker.GetInvokeReturnInt.Invoke();
         }
 
@@ -292,19 +291,18 @@ namespace RAGE.Game
 
         public static unsafe int StartNewScriptWithNameHashAndArgs(uint scriptHash, ref int args, int argCount, int stackSize)
         {
-            int a=0 ;
+            fixed (int* a = &args)
+            {
+                SeldaNex.Invoker.PushEventUInt(scriptHash);
 
-            SeldaNex.Invoker.PushEventUInt(scriptHash);
+                SeldaNex.Invoker.PushEventIntRef.Invoke(a);
 
-            SeldaNex.Invoker.PushEventIntRef.Invoke((int*)&a);
+                SeldaNex.Invoker.PushEventInt.Invoke(argCount);
 
-            SeldaNex.Invoker.PushEventInt.Invoke(argCount);
+                SeldaNex.Invoker.PushEventInt.Invoke(stackSize);
 
-            SeldaNex.Invoker.PushEventInt.Invoke(stackSize);
-
-            SeldaNex.Invoker.Invoke.Invoke(14175969932617039480uL);
-
-            args = a;
+                SeldaNex.Invoker.Invoke.Invoke(14175969932617039480uL);
+            }
             return SeldaNex.Invoker.GetInvokeReturnInt.Invoke();
         }
 
