@@ -253,7 +253,7 @@ namespace RAGE.Game
         }
         public static unsafe void ClearSequenceTask(ref int taskSequence)
         {
-            var taskSequenceValue = 0;
+            var taskSequenceValue = taskSequence;
             SeldaNex.Invoker.PushEventIntRef(&taskSequenceValue);
             SeldaNex.Invoker.Invoke(4053593907568086412ul);
             taskSequence = taskSequenceValue;
@@ -2369,8 +2369,8 @@ namespace RAGE.Game
             fixed (float* buffer = data)
             {
                 SeldaNex.Invoker.PushEventVectorRef(buffer);
+                SeldaNex.Invoker.Invoke(3438664618184061793ul);
             }
-            SeldaNex.Invoker.Invoke(3438664618184061793ul);
             coord.SetFromBuffer(data);
             return SeldaNex.Invoker.GetInvokeReturnBool();
         }
