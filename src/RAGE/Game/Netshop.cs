@@ -7,7 +7,7 @@ namespace RAGE.Game
     {
         public unsafe static int NetworkShopBasketAddItem(ref int p0, int p1)
         {
-            int one = default(int);
+            int one = p0;
 
             Invoker.PushEventIntRef(&one);
             Invoker.PushEventInt(p1);
