@@ -196,6 +196,7 @@ namespace RAGE.Game
         public static unsafe void NetworkSetGamerInvitedToTransition(ref int networkHandle)
         {
             int *result = stackalloc int[1];
+            result[0] = networkHandle;
             SeldaNex.Invoker.PushEventIntRef.Invoke(result);
             SeldaNex.Invoker.Invoke.Invoke(14568160127138844086);
             networkHandle = result[0];
@@ -287,6 +288,7 @@ namespace RAGE.Game
         public static unsafe void NetworkShowProfileUi(ref int networkHandle)
         {
             int *result = stackalloc int[1];
+            result[0] = networkHandle;
             SeldaNex.Invoker.PushEventIntRef.Invoke(result);
             SeldaNex.Invoker.Invoke.Invoke(9628363738797309096);
             networkHandle = result[0];
@@ -516,6 +518,7 @@ namespace RAGE.Game
         public static unsafe int TextureDownloadRequest(ref int PlayerHandle, string FilePath, string Name, bool p3)
         {
             int *result = stackalloc int[1];
+            result[0] = PlayerHandle;
             SeldaNex.Invoker.PushEventIntRef.Invoke(result);
             SeldaNex.Invoker.PushEventString.Invoke(FilePath);
             SeldaNex.Invoker.PushEventString.Invoke(Name);
