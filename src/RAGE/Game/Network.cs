@@ -334,7 +334,7 @@ namespace RAGE.Game
 
         public unsafe static string NetworkGetGamertagFromHandle(ref int networkHandle) 
         {
-            int a = 0;
+            int a = networkHandle;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0x426141162EBE5CDB);
             networkHandle = a;
@@ -372,11 +372,11 @@ namespace RAGE.Game
 
         public unsafe static void NetworkGetLocalHandle(ref int networkHandle, int bufferSize) 
         {
-            int a = 0;
-            Invoker.PushEventIntRef(&a);
+            int* a = stackalloc int[bufferSize];
+            Invoker.PushEventIntRef(a);
             Invoker.PushEventInt(bufferSize);
             Invoker.Invoke(0xE86051786B66CD8E);
-            networkHandle = a;
+            networkHandle = a[0];
         }
 
         public static int NetworkUnlinkNetworkedSynchronisedScene(int netScene) 
@@ -442,7 +442,7 @@ namespace RAGE.Game
 
         public unsafe static int NetworkGetPlayerFromGamerHandle(ref int networkHandle) 
         {
-            int a = 0;
+            int a = networkHandle;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0xCE5F689CF5A0A49D);
             networkHandle = a;
@@ -565,9 +565,11 @@ namespace RAGE.Game
             float h = 0F;
             Invoker.PushEventInt(randomInt);
             fixed (float* p = buffer)
+            {
                 Invoker.PushEventVectorRef(p);
-            Invoker.PushEventFloatRef(&h);
-            Invoker.Invoke(0x371EA43692861CF1);
+                Invoker.PushEventFloatRef(&h);
+                Invoker.Invoke(0x371EA43692861CF1);
+            }
             coordinates.SetFromBuffer(buffer);
             heading = h;
         }
@@ -617,12 +619,12 @@ namespace RAGE.Game
 
         public unsafe static void NetworkHandleFromFriend(int friendIndex, ref int networkHandle, int bufferSize) 
         {
-            int a = 0;
+            int* a = stackalloc int[bufferSize];
             Invoker.PushEventInt(friendIndex);
-            Invoker.PushEventIntRef(&a);
+            Invoker.PushEventIntRef(a);
             Invoker.PushEventInt(bufferSize);
             Invoker.Invoke(0xD45CB817D7E177D2);
-            networkHandle = a;
+            networkHandle = a[0];
         }
 
         public unsafe static void NetworkHandleFromMemberId(string memberId, ref int networkHandle, int bufferSize) 
@@ -637,22 +639,22 @@ namespace RAGE.Game
 
         public unsafe static void NetworkHandleFromPlayer(int player, ref int networkHandle, int bufferSize) 
         {
-            int a = 0;
+            int* a = stackalloc int[bufferSize];
             Invoker.PushEventInt(player);
-            Invoker.PushEventIntRef(&a);
+            Invoker.PushEventIntRef(a);
             Invoker.PushEventInt(bufferSize);
             Invoker.Invoke(0x388EB2B86C73B6B3);
-            networkHandle = a;
+            networkHandle = a[0];
         }
 
         public unsafe static void NetworkHandleFromUserId(string userId, ref int networkHandle, int bufferSize) 
         {
-            int a = 0;
+            int* a = stackalloc int[bufferSize];
             Invoker.PushEventString(userId);
-            Invoker.PushEventIntRef(&a);
+            Invoker.PushEventIntRef(a);
             Invoker.PushEventInt(bufferSize);
             Invoker.Invoke(0xDCD51DD8F87AEC5C);
-            networkHandle = a;
+            networkHandle = a[0];
         }
 
         public unsafe static uint NetworkHashFromGamerHandle(ref int networkHandle) 
