@@ -1088,7 +1088,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                float[] buffer = new float[6];
+                float[] buffer = new float[6] { position.X, 0f, position.Y, 0f, position.Z, 0f };
                 SeldaNex.Invoker.PushEventInt(RAGE.Game.Player.PlayerId());
                 fixed (float* _position = buffer)
                 {
