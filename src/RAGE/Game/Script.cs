@@ -185,7 +185,7 @@ namespace RAGE.Game
 
 		public static unsafe void TriggerScriptEvent(bool p0, ref int args, int argCount, int bit)
 		{
-			var args1 = new int();
+			var args1 = args;
 			Invoker.PushEventBoolean(p0);
 			Invoker.PushEventIntRef(&args1);
 			Invoker.PushEventInt(argCount);
@@ -260,7 +260,7 @@ namespace RAGE.Game
 
 			public static unsafe void _0xA40CC53DF8E50837(bool p0, ref int args, int argCount, int bit)
 			{
-				var args1 = new int();
+				var args1 = args;
 				Invoker.PushEventBoolean(p0);
 				Invoker.PushEventIntRef(&args1);
 				Invoker.PushEventInt(argCount);
