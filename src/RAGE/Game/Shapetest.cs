@@ -25,15 +25,13 @@ namespace RAGE.Game
 			Invoker.PushEventInt(rayHandle);
 			Invoker.PushEventIntRef(&num);
 			fixed (float* ptr = array)
+			fixed (float* ptr2 = array2)
 			{
 				Invoker.PushEventVectorRef(ptr);
+				Invoker.PushEventVectorRef(ptr2);
+				Invoker.PushEventIntRef(&num2);
+				Invoker.Invoke(4433588284967978644ul);
 			}
-			fixed (float* ptr = array2)
-			{
-				Invoker.PushEventVectorRef(ptr);
-			}
-			Invoker.PushEventIntRef(&num2);
-			Invoker.Invoke(4433588284967978644ul);
 			hit = num;
 			endCoords.SetFromBuffer(array);
 			surfaceNormal.SetFromBuffer(array2);
@@ -57,16 +55,14 @@ namespace RAGE.Game
 			Invoker.PushEventInt(rayHandle);
 			Invoker.PushEventIntRef(&num);
 			fixed (float* ptr = array)
+			fixed (float* ptr2 = array2)
 			{
 				Invoker.PushEventVectorRef(ptr);
+				Invoker.PushEventVectorRef(ptr2);
+				Invoker.PushEventIntRef(&num2);
+				Invoker.PushEventIntRef(&num3);
+				Invoker.Invoke(7289204802319414974ul);
 			}
-			fixed (float* ptr = array2)
-			{
-				Invoker.PushEventVectorRef(ptr);
-			}
-			Invoker.PushEventIntRef(&num2);
-			Invoker.PushEventIntRef(&num3);
-			Invoker.Invoke(7289204802319414974ul);
 			hit = num;
 			endCoords.SetFromBuffer(array);
 			surfaceNormal.SetFromBuffer(array2);
@@ -277,19 +273,16 @@ namespace RAGE.Game
 				var array2 = new float[6];
 
 				fixed (float* ptr = array)
+				fixed (float* ptr2 = array2)
 				{
 					Invoker.PushEventVectorRef(ptr);
-				}
+					Invoker.PushEventVectorRef(ptr2);
 
-				fixed (float* ptr = array2)
-				{
-					Invoker.PushEventVectorRef(ptr);
+					Invoker.PushEventInt(flag);
+					Invoker.PushEventInt(entity);
+					Invoker.PushEventInt(flag2);
+					Invoker.Invoke(18405055629834616628ul);
 				}
-
-				Invoker.PushEventInt(flag);
-				Invoker.PushEventInt(entity);
-				Invoker.PushEventInt(flag2);
-				Invoker.Invoke(18405055629834616628ul);
 
 				pVec1.SetFromBuffer(array);
 				pVec2.SetFromBuffer(array2);
