@@ -48,7 +48,7 @@ namespace RAGE.Game
         }
         public static unsafe void RegisterWorldPointScriptBrain(ref int p0, float p1, int p2)
         {
-            int _p0 = 0;
+            int _p0 = p0;
             SeldaNex.Invoker.PushEventIntRef(&_p0);
             SeldaNex.Invoker.PushEventFloat(p1);
             SeldaNex.Invoker.PushEventInt(p2);
