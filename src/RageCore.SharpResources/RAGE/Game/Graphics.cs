@@ -2552,7 +2552,7 @@ namespace RAGE.Game
 
 		public unsafe static void SetScaleformMovieAsNoLongerNeeded(ref int scaleformHandle)
 		{
-			int num = default(int);
+			int num = scaleformHandle;
 
 			Invoker.PushEventIntRef(&num);
 			Invoker.Invoke(2095068147598518289uL);
