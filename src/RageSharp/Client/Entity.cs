@@ -522,27 +522,15 @@ namespace RAGE.Game
             float[] array3 = new float[6];
             float[] array4 = new float[6];
             SeldaNex.Invoker.PushEventInt.Invoke(entity);
-            fixed (float* pArray = array)
+            fixed (float* pArray = array, pArray2 = array2, pArray3 = array3, pArray4 = array4)
             {
                 SeldaNex.Invoker.PushEventVectorRef(pArray);
-            }
-
-            fixed (float* pArray2 = array2)
-            {
                 SeldaNex.Invoker.PushEventVectorRef(pArray2);
-            }
-
-            fixed (float* pArray3 = array3)
-            {
                 SeldaNex.Invoker.PushEventVectorRef(pArray3);
-            }
-
-            fixed (float* pArray4 = array4)
-            {
                 SeldaNex.Invoker.PushEventVectorRef(pArray4);
-            }
 
-            SeldaNex.Invoker.Invoke.Invoke(17055972306262151479ul);
+                SeldaNex.Invoker.Invoke.Invoke(17055972306262151479ul);
+            }
             rightVector.SetFromBuffer(array);
             forwardVector.SetFromBuffer(array2);
             upVector.SetFromBuffer(array3);
