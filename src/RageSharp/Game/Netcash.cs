@@ -88,8 +88,8 @@ namespace RAGE.Game
 
         public static void NetworkEarnFromBounty(int amount, ref int networkHandle, ref int p2, int p3)
         {
-            var vnetworkHandle = new int();
-            var vp2 = new int();
+            var vnetworkHandle = networkHandle;
+            var vp2 = p2;
             PushEventInt(amount); unsafe { PushEventIntRef(&vnetworkHandle); } unsafe { PushEventIntRef(&vp2); } PushEventInt(p3); Invoke(1376894059356175055ul); networkHandle = vnetworkHandle; p2 = vp2;;
         }
 
@@ -193,7 +193,7 @@ namespace RAGE.Game
 
         public static void NetworkGivePlayerJobshareCash(int amount, ref int networkHandle)
         {
-            var vnetworkHandle = new int();
+            var vnetworkHandle = networkHandle;
             PushEventInt(amount); unsafe { PushEventIntRef(&vnetworkHandle); } Invoke(18093457367178805509ul); networkHandle = vnetworkHandle;;
         }
 
