@@ -40,14 +40,12 @@ namespace RAGE.Game
 				float[] v2 = new float[6];
 				Invoker.PushEventInt(vehicle);
 				fixed (float* ptr1 = v1)
-				{
-					Invoker.PushEventVectorRef(ptr1);
-				}
 				fixed (float* ptr2 = v2)
 				{
+					Invoker.PushEventVectorRef(ptr1);
 					Invoker.PushEventVectorRef(ptr2);
+					Invoker.Invoke(0xDF7E3EEB29642C38);
 				}
-				Invoker.Invoke(0xDF7E3EEB29642C38);
 				out1.SetFromBuffer(v1);
 				out2.SetFromBuffer(v2);
 			}
