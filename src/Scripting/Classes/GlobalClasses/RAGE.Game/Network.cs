@@ -183,7 +183,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(1883808089400088148UL);
                 networkHandle = naNetworkHandle;
@@ -247,7 +247,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naP0 = 0;
+                int naP0 = p0;
                 Invoker.PushEventIntRef(&naP0);
                 Invoker.Invoke.Invoke(16808776268737370243UL);
                 p0 = naP0;
@@ -260,7 +260,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(1085561427425302249UL);
                 networkHandle = naNetworkHandle;
@@ -584,7 +584,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(14422267715408477039UL);
                 networkHandle = naNetworkHandle;
@@ -797,7 +797,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 int naP1 = 0;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.PushEventIntRef(&naP1);
@@ -814,7 +814,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventString(message);
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(4188716190782828800UL);
