@@ -498,7 +498,7 @@ namespace RAGE {
 				SeldaNex.Invoker.Invoke(12464596404723171026);
 			}
 			public static unsafe void SetMissionTrainAsNoLongerNeeded(ref int train, bool p1) {
-				int tmp0 = 0;
+				int tmp0 = train;
 				SeldaNex.Invoker.PushEventIntRef(&tmp0);
 				SeldaNex.Invoker.PushEventBoolean(p1);
 				SeldaNex.Invoker.Invoke(13539901319752752104);
