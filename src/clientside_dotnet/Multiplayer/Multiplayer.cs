@@ -40,16 +40,34 @@ namespace Multiplayer
 
         static async void FileWriteAsync(string filePath, string messaage)
         {
-            using (var stream = new FileStream(filePath, FileMode.Append, FileAccess.Write, FileShare.Write, 4096, true))
-            using (StreamWriter sw = new StreamWriter(stream))
+            try
             {
-                await sw.WriteLineAsync(messaage).ConfigureAwait(false);
+                using (var stream = new FileStream(filePath, FileMode.Append, FileAccess.Write, FileShare.Write, 4096, true))
+                using (StreamWriter sw = new StreamWriter(stream))
+                {
+                    await sw.WriteLineAsync(messaage).ConfigureAwait(false);
+                }
+            }
+            catch (Exception)
+            {
             }
         }
 
+        [ThreadStatic]
+        static bool logging;
+
         internal static void Log(string str, string filename = "clientside_cs.txt")
         {
-            FileWriteAsync(BaseFolder + filename, str);
+            if (logging) return;
+            logging = true;
+            try
+            {
+                FileWriteAsync(BaseFolder + filename, str);
+            }
+            finally
+            {
+                logging = false;
+            }
         }
 
         static void FileWrite(string filePath, string messaage)
