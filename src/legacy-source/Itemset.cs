@@ -12,7 +12,7 @@ namespace RAGE.Game
 
         public static unsafe int CreateItemset(Vector3 distri)
 		{
-			var r = new float[6]; fixed (float* ptr = r) { Invoker.PushEventVectorRef(ptr); } Invoker.Invoke(0x35AD299F50D91B24);
+			var r = new float[6]; fixed (float* ptr = r) { Invoker.PushEventVectorRef(ptr); Invoker.Invoke(0x35AD299F50D91B24); }
 			distri.SetFromBuffer(r); return Invoker.GetInvokeReturnInt();
 		}
 
