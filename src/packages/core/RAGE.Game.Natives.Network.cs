@@ -791,9 +791,9 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int netHandle1Int = 0;
+                int netHandle1Int = netHandle1;
 
-                int netHandle2Int = 0;
+                int netHandle2Int = netHandle2;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&netHandle1Int);
 
@@ -1174,7 +1174,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int networkHandleInt = 0;
+                int networkHandleInt = networkHandle;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
 
