@@ -418,9 +418,9 @@ namespace RAGE.Game
             fixed (float* ptr = vBuffer9)
             {
                 Invoker.PushEventVectorRef(ptr);
+                Invoker.Invoke(0x6874e2190b0c1972);
             }
 
-            Invoker.Invoke(0x6874e2190b0c1972);
             spawnPoint.SetFromBuffer(vBuffer9);
             return Invoker.GetInvokeReturnBool();
         }
@@ -534,9 +534,9 @@ namespace RAGE.Game
             fixed (float* ptr2 = vBuffer4)
             {
                 Invoker.PushEventVectorRef(ptr2);
+                Invoker.Invoke(0x8bdc7bfc57a81e76);
             }
 
-            Invoker.Invoke(0x8bdc7bfc57a81e76);
             p3 = outGroundZ;
             p4.SetFromBuffer(vBuffer4);
             return Invoker.GetInvokeReturnBool();
@@ -588,16 +588,13 @@ namespace RAGE.Game
             float[] vBuffer3 = new float[6];
             Invoker.PushEventUInt(modelHash);
             fixed (float* ptr = vBuffer2)
-            {
-                Invoker.PushEventVectorRef(ptr);
-            }
-
             fixed (float* ptr2 = vBuffer3)
             {
+                Invoker.PushEventVectorRef(ptr);
                 Invoker.PushEventVectorRef(ptr2);
+                Invoker.Invoke(0x03e8d3d5f549087a);
             }
 
-            Invoker.Invoke(0x03e8d3d5f549087a);
             minimum.SetFromBuffer(vBuffer2);
             maximum.SetFromBuffer(vBuffer3);
         }
