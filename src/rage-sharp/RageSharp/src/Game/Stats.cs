@@ -164,7 +164,7 @@ namespace RAGE.Game
 
         public static unsafe bool Leaderboards2WriteData(ref int p0)
         {
-            var outP0 = new int();
+            var outP0 = p0;
             Invoker.PushEventIntRef(&outP0);
             Invoker.Invoke(12547598471139995209ul);
             p0 = outP0;
@@ -620,7 +620,7 @@ namespace RAGE.Game
 
         public static unsafe bool StatSetDate(uint statName, ref int value, int numFields, bool save)
         {
-            var outValue = new int();
+            var outValue = value;
             Invoker.PushEventUInt(statName);
             Invoker.PushEventIntRef(&outValue);
             Invoker.PushEventInt(numFields);
