@@ -211,7 +211,7 @@ namespace SeldaNex
         {
             for (var i = 0; i < args.Length; i++)
             {
-                if (args[i].Type == (byte)ArgumentTypes.String)
+                if (args[i].Type == (byte)ArgumentTypes.String || args[i].Type == (byte)ArgumentTypes.Object)
                     Marshal.ZeroFreeCoTaskMemUTF8(args[i].StringValue);
             }
         }
