@@ -301,9 +301,9 @@ namespace RAGE.Game
                 fixed (float* loadBuffer = floatBuffer)
                 {
                     SeldaNex.Invoker.PushEventVectorRef.Invoke(loadBuffer);
+                    SeldaNex.Invoker.PushEventInt.Invoke(p7);
+                    SeldaNex.Invoker.Invoke.Invoke(1603153204248928042ul);
                 }
-                SeldaNex.Invoker.PushEventInt.Invoke(p7);
-                SeldaNex.Invoker.Invoke.Invoke(1603153204248928042ul);
                 p6.SetFromBuffer(floatBuffer);
                 return SeldaNex.Invoker.GetInvokeReturnInt.Invoke();
             }

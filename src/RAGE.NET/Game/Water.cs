@@ -119,9 +119,9 @@ namespace RAGE.Game
                 fixed (float* floatPtr = _result)
                 {
                     Invoker.PushEventVectorRef((float*)floatPtr);
+                    Invoker.Invoke(Hash.TEST_PROBE_AGAINST_WATER);
                 }
             }
-            Invoker.Invoke(Hash.TEST_PROBE_AGAINST_WATER);
             result.SetFromBuffer(_result);
 
             return Invoker.GetInvokeReturnBool();

@@ -111,10 +111,10 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventFloat(z);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventFloat(unknown1);
+				SeldaNex.Invoker.PushEventInt(unknown2);
+				SeldaNex.Invoker.Invoke(3363031893684044222ul);
 			}
-			SeldaNex.Invoker.PushEventFloat(unknown1);
-			SeldaNex.Invoker.PushEventInt(unknown2);
-			SeldaNex.Invoker.Invoke(3363031893684044222ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			return SeldaNex.Invoker.GetInvokeReturnBool();
 		}
@@ -133,17 +133,16 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventFloat(z);
 			SeldaNex.Invoker.PushEventFloat(p3);
 			SeldaNex.Invoker.PushEventInt(p4);
-			fixed (float* _p5__2 = _p5_2) {
-				SeldaNex.Invoker.PushEventVectorRef(_p5__2);
-			}
+			fixed (float* _p5__2 = _p5_2)
 			fixed (float* _p6__2 = _p6_2) {
+				SeldaNex.Invoker.PushEventVectorRef(_p5__2);
 				SeldaNex.Invoker.PushEventVectorRef(_p6__2);
+				SeldaNex.Invoker.PushEventIntRef(&_p7_);
+				SeldaNex.Invoker.PushEventIntRef(&_p8_);
+				SeldaNex.Invoker.PushEventFloatRef(&_p9_);
+				SeldaNex.Invoker.PushEventBoolean(p10);
+				SeldaNex.Invoker.Invoke(1382414576514039442ul);
 			}
-			SeldaNex.Invoker.PushEventIntRef(&_p7_);
-			SeldaNex.Invoker.PushEventIntRef(&_p8_);
-			SeldaNex.Invoker.PushEventFloatRef(&_p9_);
-			SeldaNex.Invoker.PushEventBoolean(p10);
-			SeldaNex.Invoker.Invoke(1382414576514039442ul);
 			p5.SetFromBuffer(_p5_2);
 			p6.SetFromBuffer(_p6_2);
 			p7 = _p7_;
@@ -174,11 +173,11 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventFloat(z);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventInt(nodeType);
+				SeldaNex.Invoker.PushEventFloat(p5);
+				SeldaNex.Invoker.PushEventFloat(p6);
+				SeldaNex.Invoker.Invoke(2596914974566212883ul);
 			}
-			SeldaNex.Invoker.PushEventInt(nodeType);
-			SeldaNex.Invoker.PushEventFloat(p5);
-			SeldaNex.Invoker.PushEventFloat(p6);
-			SeldaNex.Invoker.Invoke(2596914974566212883ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			return SeldaNex.Invoker.GetInvokeReturnBool();
 		}
@@ -194,12 +193,12 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventFloat(z);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventFloatRef(&_outHeading);
+				SeldaNex.Invoker.PushEventInt(nodeType);
+				SeldaNex.Invoker.PushEventFloat(p6);
+				SeldaNex.Invoker.PushEventInt(p7);
+				SeldaNex.Invoker.Invoke(18376691677910270896ul);
 			}
-			SeldaNex.Invoker.PushEventFloatRef(&_outHeading);
-			SeldaNex.Invoker.PushEventInt(nodeType);
-			SeldaNex.Invoker.PushEventFloat(p6);
-			SeldaNex.Invoker.PushEventInt(p7);
-			SeldaNex.Invoker.Invoke(18376691677910270896ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			outHeading = _outHeading;
 			return SeldaNex.Invoker.GetInvokeReturnBool();
@@ -216,11 +215,11 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventInt(nthClosest);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventInt(unknown1);
+				SeldaNex.Invoker.PushEventInt(unknown2);
+				SeldaNex.Invoker.PushEventInt(unknown3);
+				SeldaNex.Invoker.Invoke(16505220125311341707ul);
 			}
-			SeldaNex.Invoker.PushEventInt(unknown1);
-			SeldaNex.Invoker.PushEventInt(unknown2);
-			SeldaNex.Invoker.PushEventInt(unknown3);
-			SeldaNex.Invoker.Invoke(16505220125311341707ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			return SeldaNex.Invoker.GetInvokeReturnBool();
 		}
@@ -240,12 +239,12 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventInt(nthClosest);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventFloatRef(&_outHeading);
+				SeldaNex.Invoker.PushEventInt(nodetype);
+				SeldaNex.Invoker.PushEventInt(p10);
+				SeldaNex.Invoker.PushEventInt(p11);
+				SeldaNex.Invoker.Invoke(5012607438953308263ul);
 			}
-			SeldaNex.Invoker.PushEventFloatRef(&_outHeading);
-			SeldaNex.Invoker.PushEventInt(nodetype);
-			SeldaNex.Invoker.PushEventInt(p10);
-			SeldaNex.Invoker.PushEventInt(p11);
-			SeldaNex.Invoker.Invoke(5012607438953308263ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			outHeading = _outHeading;
 			return SeldaNex.Invoker.GetInvokeReturnBool();
@@ -282,12 +281,12 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventInt(nthClosest);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventFloat(outHeading);
+				SeldaNex.Invoker.PushEventInt(p6);
+				SeldaNex.Invoker.PushEventFloat(p7);
+				SeldaNex.Invoker.PushEventFloat(p8);
+				SeldaNex.Invoker.Invoke(7226031162423669255ul);
 			}
-			SeldaNex.Invoker.PushEventFloat(outHeading);
-			SeldaNex.Invoker.PushEventInt(p6);
-			SeldaNex.Invoker.PushEventFloat(p7);
-			SeldaNex.Invoker.PushEventFloat(p8);
-			SeldaNex.Invoker.Invoke(7226031162423669255ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			return SeldaNex.Invoker.GetInvokeReturnInt();
 		}
@@ -305,13 +304,13 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventInt(nthClosest);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventFloatRef(&_heading);
+				SeldaNex.Invoker.PushEventIntRef(&_unknown1_);
+				SeldaNex.Invoker.PushEventInt(unknown2);
+				SeldaNex.Invoker.PushEventFloat(unknown3);
+				SeldaNex.Invoker.PushEventFloat(unknown4);
+				SeldaNex.Invoker.Invoke(9280347129195875524ul);
 			}
-			SeldaNex.Invoker.PushEventFloatRef(&_heading);
-			SeldaNex.Invoker.PushEventIntRef(&_unknown1_);
-			SeldaNex.Invoker.PushEventInt(unknown2);
-			SeldaNex.Invoker.PushEventFloat(unknown3);
-			SeldaNex.Invoker.PushEventFloat(unknown4);
-			SeldaNex.Invoker.Invoke(9280347129195875524ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			heading = _heading;
 			unknown1 = _unknown1_;
@@ -339,9 +338,9 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventBoolean(p6);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventIntRef(&_nodeId);
+				SeldaNex.Invoker.Invoke(10655758079426509437ul);
 			}
-			SeldaNex.Invoker.PushEventIntRef(&_nodeId);
-			SeldaNex.Invoker.Invoke(10655758079426509437ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			nodeId = _nodeId;
 			return SeldaNex.Invoker.GetInvokeReturnBool();
@@ -358,9 +357,9 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventBoolean(onGround);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.PushEventInt(flags);
+				SeldaNex.Invoker.Invoke(13122520127042066890ul);
 			}
-			SeldaNex.Invoker.PushEventInt(flags);
-			SeldaNex.Invoker.Invoke(13122520127042066890ul);
 			outPosition.SetFromBuffer(_outPosition2);
 			return SeldaNex.Invoker.GetInvokeReturnBool();
 		}
@@ -424,8 +423,8 @@ namespace RAGE.Game {
 			SeldaNex.Invoker.PushEventInt(nodeId);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
+				SeldaNex.Invoker.Invoke(8084282276450675138ul);
 			}
-			SeldaNex.Invoker.Invoke(8084282276450675138ul);
 			outPosition.SetFromBuffer(_outPosition2);
 		}
 

@@ -1093,10 +1093,10 @@ namespace RAGE.Game
                 fixed (float* _position = buffer)
                 {
                     SeldaNex.Invoker.PushEventVectorRef(_position);
+                    SeldaNex.Invoker.PushEventBoolean(p2);
+                    SeldaNex.Invoker.PushEventBoolean(p3);
+                    SeldaNex.Invoker.Invoke(5912755833973846868ul);
                 }
-                SeldaNex.Invoker.PushEventBoolean(p2);
-                SeldaNex.Invoker.PushEventBoolean(p3);
-                SeldaNex.Invoker.Invoke(5912755833973846868ul);
                 position.SetFromBuffer(buffer);
             }
         }

@@ -207,9 +207,9 @@ namespace Game
                 {
                     Invoker.PushEventInt(ped);
                     Invoker.PushEventVectorRef(b);
+                    Invoker.Invoke(7803898169126431682);
                 }
             }
-            Invoker.Invoke(7803898169126431682);
             coords.SetFromBuffer(a);
             return Invoker.GetInvokeReturnBool();
         }

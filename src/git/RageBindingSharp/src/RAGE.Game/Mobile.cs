@@ -85,10 +85,10 @@ namespace RAGE.Game
 				fixed (float* ptrposition = _position)
 				{
 					Invoke.PushEventVectorRef(ptrposition);
+
+					Invoke.Invoke(0x584FDFDA48805B86); /* 0x584FDFDA48805B86 */
 				}
 			}
-
-			Invoke.Invoke(0x584FDFDA48805B86); /* 0x584FDFDA48805B86 */
 
 			position.SetFromBuffer(_position);
 		}
@@ -116,11 +116,11 @@ namespace RAGE.Game
 				fixed (float* ptrrotation = _rotation)
 				{
 					Invoke.PushEventVectorRef(ptrrotation);
+					Invoke.PushEventInt(p1);
+
+					Invoke.Invoke(0x1CEFB61F193070AE); /* 0x1CEFB61F193070AE */
 				}
 			}
-			Invoke.PushEventInt(p1);
-
-			Invoke.Invoke(0x1CEFB61F193070AE); /* 0x1CEFB61F193070AE */
 
 			rotation.SetFromBuffer(_rotation);
 		}

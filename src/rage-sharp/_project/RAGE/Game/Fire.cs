@@ -54,12 +54,12 @@ namespace RAGE.Game
 				fixed (float* ptr_outPosition = _outPosition)
 				{
 					SeldaNex.Invoker.PushEventVectorRef(ptr_outPosition);
+					SeldaNex.Invoker.PushEventFloat(x);
+					SeldaNex.Invoker.PushEventFloat(y);
+					SeldaNex.Invoker.PushEventFloat(z);
+					SeldaNex.Invoker.Invoke(3831049718424668191);
 				}
 			}
-			SeldaNex.Invoker.PushEventFloat(x);
-			SeldaNex.Invoker.PushEventFloat(y);
-			SeldaNex.Invoker.PushEventFloat(z);
-			SeldaNex.Invoker.Invoke(3831049718424668191);
 			outPosition.SetFromBuffer(_outPosition);
 			return SeldaNex.Invoker.GetInvokeReturnBool();
 		}
