@@ -25,7 +25,7 @@ namespace RAGE.Game
 
 		public unsafe static void ArrayValueAddBoolean(ref int arrayData, bool value)
 		{
-			int value2 = 0;
+			int value2 = arrayData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventBoolean(value);
 			Invoker.Invoke(17920093003080436854UL);
@@ -34,7 +34,7 @@ namespace RAGE.Game
 
 		public unsafe static int ArrayValueAddObject(ref int arrayData)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.Invoke(7532632714145023895UL);
 			arrayData = value;
@@ -44,7 +44,7 @@ namespace RAGE.Game
 
 		public unsafe static void ArrayValueAddFloat(ref int arrayData, float value)
 		{
-			int value2 = 0;
+			int value2 = arrayData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventFloat(value);
 			Invoker.Invoke(6316744868199890774UL);
@@ -53,7 +53,7 @@ namespace RAGE.Game
 
 		public unsafe static void ArrayValueAddInteger(ref int arrayData, int value)
 		{
-			int value2 = 0;
+			int value2 = arrayData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventInt(value);
 			Invoker.Invoke(14609034328411203899UL);
@@ -62,7 +62,7 @@ namespace RAGE.Game
 
 		public unsafe static void ArrayValueAddString(ref int arrayData, string value)
 		{
-			int value2 = 0;
+			int value2 = arrayData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventString(value);
 			Invoker.Invoke(3388503252636987050UL);
@@ -71,7 +71,7 @@ namespace RAGE.Game
 
 		public unsafe static void ArrayValueAddVector3(ref int arrayData, float valueX, float valueY, float valueZ)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventFloat(valueX);
 			Invoker.PushEventFloat(valueY);
@@ -82,7 +82,7 @@ namespace RAGE.Game
 
 		public unsafe static bool ArrayValueGetBoolean(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(5819128487743635732UL);
@@ -93,7 +93,7 @@ namespace RAGE.Game
 
 		public unsafe static int ArrayValueGetSize(ref int arrayData)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.Invoke(458719005676202541UL);
 			arrayData = value;
@@ -103,7 +103,7 @@ namespace RAGE.Game
 
 		public unsafe static int ArrayValueGetObject(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(10042936787056858207UL);
@@ -114,7 +114,7 @@ namespace RAGE.Game
 
 		public unsafe static float ArrayValueGetFloat(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(13890552284671627189UL);
@@ -125,7 +125,7 @@ namespace RAGE.Game
 
 		public unsafe static int ArrayValueGetInteger(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(4493151604661122238UL);
@@ -136,7 +136,7 @@ namespace RAGE.Game
 
 		public unsafe static string ArrayValueGetString(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(15272550673523371858UL);
@@ -147,7 +147,7 @@ namespace RAGE.Game
 
 		public unsafe static int ArrayValueGetType(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(4179363190438798277UL);
@@ -158,7 +158,7 @@ namespace RAGE.Game
 
 		public unsafe static Vector3 ArrayValueGetVector3(ref int arrayData, int arrayIndex)
 		{
-			int value = 0;
+			int value = arrayData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventInt(arrayIndex);
 			Invoker.Invoke(10169238896371196554UL);
@@ -173,7 +173,7 @@ namespace RAGE.Game
 
 		public unsafe static int ObjectValueAddArray(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(6562152048279318111UL);
@@ -184,7 +184,7 @@ namespace RAGE.Game
 
 		public unsafe static int ObjectValueAddObject(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(11770427483498950369UL);
@@ -195,7 +195,7 @@ namespace RAGE.Game
 
 		public unsafe static int ObjectValueGetArray(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(8833875170271058413UL);
@@ -206,7 +206,7 @@ namespace RAGE.Game
 
 		public unsafe static bool ObjectValueGetBoolean(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(1262859536984702700UL);
@@ -217,7 +217,7 @@ namespace RAGE.Game
 
 		public unsafe static int ObjectValueGetObject(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(13166798819796250338UL);
@@ -228,7 +228,7 @@ namespace RAGE.Game
 
 		public unsafe static float ObjectValueGetFloat(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(459652227145635623UL);
@@ -239,7 +239,7 @@ namespace RAGE.Game
 
 		public unsafe static int ObjectValueGetInteger(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(8714587784846092300UL);
@@ -250,7 +250,7 @@ namespace RAGE.Game
 
 		public unsafe static string ObjectValueGetString(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(4408982148052305010UL);
@@ -261,7 +261,7 @@ namespace RAGE.Game
 
 		public unsafe static int ObjectValueGetType(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(224148558715188081UL);
@@ -272,7 +272,7 @@ namespace RAGE.Game
 
 		public unsafe static Vector3 ObjectValueGetVector3(ref int objectData, string key)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.Invoke(5101800707108382156UL);
@@ -287,7 +287,7 @@ namespace RAGE.Game
 
 		public unsafe static void ObjectValueAddBoolean(ref int objectData, string key, bool value)
 		{
-			int value2 = 0;
+			int value2 = objectData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventString(key);
 			Invoker.PushEventBoolean(value);
@@ -297,7 +297,7 @@ namespace RAGE.Game
 
 		public unsafe static void ObjectValueAddFloat(ref int objectData, string key, float value)
 		{
-			int value2 = 0;
+			int value2 = objectData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventString(key);
 			Invoker.PushEventFloat(value);
@@ -307,7 +307,7 @@ namespace RAGE.Game
 
 		public unsafe static void ObjectValueAddInteger(ref int objectData, string key, int value)
 		{
-			int value2 = 0;
+			int value2 = objectData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventString(key);
 			Invoker.PushEventInt(value);
@@ -317,7 +317,7 @@ namespace RAGE.Game
 
 		public unsafe static void ObjectValueAddString(ref int objectData, string key, string value)
 		{
-			int value2 = 0;
+			int value2 = objectData;
 			Invoker.PushEventIntRef(&value2);
 			Invoker.PushEventString(key);
 			Invoker.PushEventString(value);
@@ -327,7 +327,7 @@ namespace RAGE.Game
 
 		public unsafe static void ObjectValueAddVector3(ref int objectData, string key, float valueX, float valueY, float valueZ)
 		{
-			int value = 0;
+			int value = objectData;
 			Invoker.PushEventIntRef(&value);
 			Invoker.PushEventString(key);
 			Invoker.PushEventFloat(valueX);

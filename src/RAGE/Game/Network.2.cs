@@ -167,6 +167,7 @@ namespace RAGE.Game
         public static unsafe bool NetworkSetCurrentlySelectedGamerHandleFromInviteMenu(ref int p0)
         {
             int *result = stackalloc int[1];
+            result[0] = p0;
             SeldaNex.Invoker.PushEventIntRef.Invoke(result);
             SeldaNex.Invoker.Invoke.Invoke(8216525552331502011);
             p0 = result[0];
@@ -268,6 +269,7 @@ namespace RAGE.Game
         public static unsafe void NetworkSetTransitionCreatorHandle(ref int p0)
         {
             int *result = stackalloc int[1];
+            result[0] = p0;
             SeldaNex.Invoker.PushEventIntRef.Invoke(result);
             SeldaNex.Invoker.Invoke.Invoke(17232588137186265045);
             p0 = result[0];

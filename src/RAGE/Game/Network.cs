@@ -177,7 +177,7 @@ namespace RAGE.Game
 
         public unsafe static bool NetworkGamertagFromHandleStart(ref int networkHandle) 
         {
-            int a = 0;
+            int a = networkHandle;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0x9F0C0A981D73FA56);
             networkHandle = a;
@@ -192,7 +192,7 @@ namespace RAGE.Game
 
         public unsafe static bool NetworkGamerHasHeadset(ref int p0) 
         {
-            int a = 0;
+            int a = p0;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0xF2FD55CB574BCC55);
             p0 = a;
@@ -629,12 +629,12 @@ namespace RAGE.Game
 
         public unsafe static void NetworkHandleFromMemberId(string memberId, ref int networkHandle, int bufferSize) 
         {
-            int a = 0;
+            int* a = stackalloc int[bufferSize];
             Invoker.PushEventString(memberId);
-            Invoker.PushEventIntRef(&a);
+            Invoker.PushEventIntRef(a);
             Invoker.PushEventInt(bufferSize);
             Invoker.Invoke(0xA0FD21BED61E5C4C);
-            networkHandle = a;
+            networkHandle = a[0];
         }
 
         public unsafe static void NetworkHandleFromPlayer(int player, ref int networkHandle, int bufferSize) 
@@ -659,7 +659,7 @@ namespace RAGE.Game
 
         public unsafe static uint NetworkHashFromGamerHandle(ref int networkHandle) 
         {
-            int a = 0;
+            int a = networkHandle;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0x58575AC3CF2CA8EC);
             networkHandle = a;
@@ -715,7 +715,7 @@ namespace RAGE.Game
 
         public unsafe static bool NetworkHasInvitedGamer(ref int p0) 
         {
-            int a = 0;
+            int a = p0;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0x4D86CD31E8976ECE);
             p0 = a;
@@ -724,7 +724,7 @@ namespace RAGE.Game
 
         public unsafe static bool NetworkHasInvitedGamerToTransition(ref int p0) 
         {
-            int a = 0;
+            int a = p0;
             Invoker.PushEventIntRef(&a);
             Invoker.Invoke(0x7284A47B3540E6CF);
             p0 = a;

@@ -424,13 +424,13 @@ namespace RAGE.Game
 
             public static unsafe void _0xF45352426FF3A4F0(ref int clanDesc, int bufferSize, ref int networkHandle)
             {
-                int result_clanDesc = 0;
-                int result_networkHandle = 0;
-                Invoker.PushEventIntRef(&result_clanDesc);
+                int* result_clanDesc = stackalloc int[bufferSize];
+                int result_networkHandle = networkHandle;
+                Invoker.PushEventIntRef(result_clanDesc);
                 Invoker.PushEventInt(bufferSize);
                 Invoker.PushEventIntRef(&result_networkHandle);
                 Invoker.Invoke(0xF45352426FF3A4F0);
-                clanDesc = result_clanDesc;
+                clanDesc = result_clanDesc[0];
                 networkHandle = result_networkHandle;
             }//out changes, 3 args
 

@@ -225,7 +225,7 @@ namespace RAGE.Game
 
         public static void NetworkReceivePlayerJobshareCash(int value, ref int networkHandle)
         {
-            var vnetworkHandle = new int();
+            var vnetworkHandle = networkHandle;
             PushEventInt(value); unsafe { PushEventIntRef(&vnetworkHandle); } Invoke(6243032628598211992ul); networkHandle = vnetworkHandle;;
         }
 
@@ -349,7 +349,7 @@ namespace RAGE.Game
 
         public static void NetworkSpentPayVehicleInsurancePremium(int amount, uint vehicleModel, ref int networkHandle, bool notBankrupt, bool hasTheMoney)
         {
-            var vnetworkHandle = new int();
+            var vnetworkHandle = networkHandle;
             PushEventInt(amount); PushEventUInt(vehicleModel); unsafe { PushEventIntRef(&vnetworkHandle); } PushEventBoolean(notBankrupt); PushEventBoolean(hasTheMoney); Invoke(11525430014994998248ul); networkHandle = vnetworkHandle;;
         }
 

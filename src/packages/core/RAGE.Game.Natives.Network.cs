@@ -18,7 +18,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int networkHandleInt = 0;
+                int networkHandleInt = networkHandle;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
 
@@ -145,7 +145,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int networkHandleInt = 0;
+                int networkHandleInt = networkHandle;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
 
@@ -649,7 +649,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int out0Int = 0;
+                int out0Int = p0;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
 
@@ -720,7 +720,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int out0Int = 0;
+                int out0Int = p0;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
 
@@ -750,7 +750,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int out0Int = 0;
+                int out0Int = p0;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
 
@@ -943,7 +943,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int playerInt = 0;
+                int playerInt = player;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&playerInt);
 
@@ -995,7 +995,7 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int networkHandleInt = 0;
+                int networkHandleInt = networkHandle;
 
                 SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
 
@@ -1146,11 +1146,11 @@ namespace RAGE.Game {
             unsafe
             {
 
-                int clanDescInt = 0;
+                int* clanDescInt = stackalloc int[bufferSize];
 
-                int networkHandleInt = 0;
+                int networkHandleInt = networkHandle;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&clanDescInt);
+                SeldaNex.Invoker.PushEventIntRef(clanDescInt);
 
                 SeldaNex.Invoker.PushEventInt(bufferSize);
 
@@ -1158,7 +1158,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.Invoke(17214704787170742202ul);
 
-                clanDesc = clanDescInt;
+                clanDesc = clanDescInt[0];
 
                 networkHandle = networkHandleInt;
 

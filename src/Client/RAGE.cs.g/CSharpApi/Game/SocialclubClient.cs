@@ -327,7 +327,7 @@ namespace RAGE.Game
             }
             public static unsafe void _0xDA024BDBD600F44A(ref int p0)
             {
-                int p0_ = 0;
+                int p0_ = p0;
                 Invoker.PushEventIntRef(&p0_);
                 Invoker.Invoke(0xDA024BDBD600F44A);
                 p0 = p0_;

@@ -94,7 +94,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(2838318530915974329UL);
                 networkHandle = naNetworkHandle;
@@ -123,7 +123,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(10225867550917061714UL);
                 networkHandle = naNetworkHandle;
@@ -195,7 +195,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(9794056229888398555UL);
                 networkHandle = naNetworkHandle;
@@ -272,7 +272,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naP0 = 0;
+                int naP0 = p0;
                 Invoker.PushEventIntRef(&naP0);
                 Invoker.Invoke.Invoke(14871130065913805176UL);
                 p0 = naP0;
@@ -284,7 +284,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naP0 = 0;
+                int naP0 = p0;
                 Invoker.PushEventIntRef(&naP0);
                 Invoker.Invoke.Invoke(8197460765577107594UL);
                 p0 = naP0;
@@ -302,7 +302,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.PushEventInt(bufferSize);
                 Invoker.Invoke.Invoke(8032655073623294259UL);
@@ -327,7 +327,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naP0 = 0;
+                int naP0 = p0;
                 Invoker.PushEventIntRef(&naP0);
                 Invoker.Invoke.Invoke(9104154555220834862UL);
                 p0 = naP0;
@@ -495,7 +495,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.Invoke.Invoke(7736203095859685904UL);
                 networkHandle = naNetworkHandle;
@@ -568,7 +568,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naP0 = 0;
+                int naP0 = p0;
                 Invoker.PushEventIntRef(&naP0);
                 Invoker.Invoke.Invoke(6280475758869872413UL);
                 p0 = naP0;
@@ -737,7 +737,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naP0 = 0;
+                int naP0 = p0;
                 Invoker.PushEventIntRef(&naP0);
                 Invoker.Invoke.Invoke(8441069727147030510UL);
                 p0 = naP0;
@@ -827,7 +827,7 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naNetworkHandle = 0;
+                int naNetworkHandle = networkHandle;
                 Invoker.PushEventIntRef(&naNetworkHandle);
                 Invoker.PushEventString(p1);
                 Invoker.PushEventInt(p2);

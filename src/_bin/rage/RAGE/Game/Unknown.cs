@@ -189,7 +189,7 @@ namespace RAGE.Game
 			{
 				unsafe
 				{
-					int a = 0;
+					int a = p0;
 					Invoker.PushEventIntRef(&a);
 					Invoker.Invoke(0x3F9990BF5F22759C);
 					p0 = a;
@@ -201,7 +201,7 @@ namespace RAGE.Game
 			{
 				unsafe
 				{
-					int a = 0;
+					int a = p0;
 					Invoker.PushEventIntRef(&a);
 					Invoker.Invoke(0xB57A49545BA53CE7);
 					p0 = a;
@@ -225,7 +225,7 @@ namespace RAGE.Game
 			{
 				unsafe
 				{
-					int a = 0;
+					int a = p0;
 					Invoker.PushEventIntRef(&a);
 					Invoker.Invoke(0x07DD29D5E22763F1);
 					p0 = a;
@@ -545,7 +545,7 @@ namespace RAGE.Game
 			{
 				unsafe
 				{
-					int a = 0;
+					int a = p0;
 					Invoker.PushEventIntRef(&a);
 					Invoker.Invoke(0x85A0EF54A500882C);
 					p0 = a;
@@ -836,7 +836,7 @@ namespace RAGE.Game
 			{
 				unsafe
 				{
-					int a = 0;
+					int a = p0;
 					Invoker.PushEventIntRef(&a);
 					Invoker.Invoke(0x66F010A4B031A331);
 					p0 = a;
