@@ -34,6 +34,21 @@ public class NativeTests
     }
 
     [Fact]
+    public void AValueGivenByReferenceReachesTheNativeAndStaysTheCallers()
+    {
+        var output = Client.Command(@"
+            var handle = 7;
+            RAGE.Game.Network.NetworkIsFriend(ref handle);
+            var sequence = 3;
+            RAGE.Game.Ai.ClearSequenceTask(ref sequence);
+            var position = new Vector3(1, 2, 3);
+            RAGE.Game.Player.SetPlayerWantedCentrePosition(position, false, false);
+            Chat.Output($""{handle} {sequence} {position.X} {position.Y} {position.Z}"");");
+
+        Assert.Contains("chat: 7 3 1 2 3", output);
+    }
+
+    [Fact]
     public void EventNamesAreHashedWithXxh64()
     {
         var output = Client.Command(@"Events.CallRemote(""abc""); Events.CallRemote("""");");

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 [Collection("client")]
@@ -24,5 +26,15 @@ public class StartTests
         Assert.Contains("chat: good started", output);
         Assert.DoesNotContain("bad started", output);
         Assert.True(Client.Logged("Bad.cs(2,71): error CS1002"));
+    }
+
+    [Fact]
+    public void AnExceptionWhileTheLogIsLockedLeavesTheClientRunning()
+    {
+        string output;
+        using (new FileStream(AppContext.BaseDirectory + "../clientside_cs.txt", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+            output = Client.Command(@"try { throw new InvalidOperationException(""caught""); } catch (InvalidOperationException) { } Chat.Output(""still running"");");
+
+        Assert.Contains("chat: still running", output);
     }
 }
