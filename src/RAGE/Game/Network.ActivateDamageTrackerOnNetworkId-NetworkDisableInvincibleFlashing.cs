@@ -20,7 +20,7 @@ namespace RAGE.Game {
 
                 int networkHandleInt = networkHandle;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
+                SeldaNex.Invoker.PushEventIntRef(&networkHandleInt);
 
                 SeldaNex.Invoker.PushEventInt(eventId);
 
@@ -122,7 +122,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.PushEventInt(unixEpoch);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&timeStructureInt);
+                SeldaNex.Invoker.PushEventIntRef(&timeStructureInt);
 
                 SeldaNex.Invoker.Invoke(12436601963283015125ul);
 
@@ -147,7 +147,7 @@ namespace RAGE.Game {
 
                 int networkHandleInt = networkHandle;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
+                SeldaNex.Invoker.PushEventIntRef(&networkHandleInt);
 
                 SeldaNex.Invoker.PushEventInt(p1);
 
@@ -172,9 +172,9 @@ namespace RAGE.Game {
 
                 int out1Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out1Int);
+                SeldaNex.Invoker.PushEventIntRef(&out1Int);
 
                 SeldaNex.Invoker.PushEventInt(p2);
 
@@ -470,7 +470,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.PushEventString(tunableName);
 
-                SeldaNex.Invoker.PushEventFloatRef((float*)&valueFloat);
+                SeldaNex.Invoker.PushEventFloatRef(&valueFloat);
 
                 SeldaNex.Invoker.Invoke(16528365284492720735ul);
 
@@ -493,7 +493,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.PushEventUInt(tunableName);
 
-                SeldaNex.Invoker.PushEventFloatRef((float*)&valueFloat);
+                SeldaNex.Invoker.PushEventFloatRef(&valueFloat);
 
                 SeldaNex.Invoker.Invoke(10893013445016601813ul);
 
@@ -516,7 +516,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.PushEventString(tunableName);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&valueInt);
+                SeldaNex.Invoker.PushEventIntRef(&valueInt);
 
                 SeldaNex.Invoker.Invoke(10079359903666619496ul);
 
@@ -539,7 +539,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.PushEventUInt(tunableName);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&valueInt);
+                SeldaNex.Invoker.PushEventIntRef(&valueInt);
 
                 SeldaNex.Invoker.Invoke(4682864270808505320ul);
 
@@ -632,7 +632,7 @@ namespace RAGE.Game {
 
                 int out0Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.PushEventInt(p1);
 
@@ -651,7 +651,7 @@ namespace RAGE.Game {
 
                 int out0Int = p0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.PushEventString(p1);
 
@@ -722,7 +722,7 @@ namespace RAGE.Game {
 
                 int out0Int = p0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.Invoke(1527701571273107378ul);
 
@@ -752,7 +752,7 @@ namespace RAGE.Game {
 
                 int out0Int = p0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.Invoke(16069585405642483418ul);
 
@@ -795,9 +795,9 @@ namespace RAGE.Game {
 
                 int netHandle2Int = netHandle2;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&netHandle1Int);
+                SeldaNex.Invoker.PushEventIntRef(&netHandle1Int);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&netHandle2Int);
+                SeldaNex.Invoker.PushEventIntRef(&netHandle2Int);
 
                 SeldaNex.Invoker.Invoke(6330829940368405015ul);
 
@@ -891,7 +891,7 @@ namespace RAGE.Game {
 
                 int loadingStateInt = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&loadingStateInt);
+                SeldaNex.Invoker.PushEventIntRef(&loadingStateInt);
 
                 SeldaNex.Invoker.Invoke(12632836761044327332ul);
 
@@ -945,7 +945,7 @@ namespace RAGE.Game {
 
                 int playerInt = player;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&playerInt);
+                SeldaNex.Invoker.PushEventIntRef(&playerInt);
 
                 SeldaNex.Invoker.Invoke(11623971990645271327ul);
 
@@ -997,7 +997,7 @@ namespace RAGE.Game {
 
                 int networkHandleInt = networkHandle;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
+                SeldaNex.Invoker.PushEventIntRef(&networkHandleInt);
 
                 SeldaNex.Invoker.Invoke(12216300199152257726ul);
 
@@ -1016,7 +1016,7 @@ namespace RAGE.Game {
 
                 int out0Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.Invoke(6601716568125337024ul);
 
@@ -1047,9 +1047,9 @@ namespace RAGE.Game {
 
                 int outputIntInt = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&outputIntInt);
+                SeldaNex.Invoker.PushEventIntRef(&outputIntInt);
 
                 SeldaNex.Invoker.PushEventInt(p2);
 
@@ -1073,7 +1073,7 @@ namespace RAGE.Game {
 
                 int out0Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.Invoke(12299646607298380481ul);
 
@@ -1093,7 +1093,7 @@ namespace RAGE.Game {
 
                 int out0Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.PushEventInt(p1);
 
@@ -1115,7 +1115,7 @@ namespace RAGE.Game {
 
                 int out0Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.PushEventInt(p1);
 
@@ -1154,7 +1154,7 @@ namespace RAGE.Game {
 
                 SeldaNex.Invoker.PushEventInt(bufferSize);
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
+                SeldaNex.Invoker.PushEventIntRef(&networkHandleInt);
 
                 SeldaNex.Invoker.Invoke(17214704787170742202ul);
 
@@ -1176,7 +1176,7 @@ namespace RAGE.Game {
 
                 int networkHandleInt = networkHandle;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&networkHandleInt);
+                SeldaNex.Invoker.PushEventIntRef(&networkHandleInt);
 
                 SeldaNex.Invoker.Invoke(12764526802401857304ul);
 
@@ -1196,7 +1196,7 @@ namespace RAGE.Game {
 
                 int out0Int = 0;
 
-                SeldaNex.Invoker.PushEventIntRef((int*)&out0Int);
+                SeldaNex.Invoker.PushEventIntRef(&out0Int);
 
                 SeldaNex.Invoker.Invoke(13505855403104691890ul);
 

@@ -45,7 +45,7 @@ namespace RAGE.Game
             Invoker.PushEventFloat(z);
             unsafe
             {
-                Invoker.PushEventFloatRef((float*)&_height);
+                Invoker.PushEventFloatRef(&_height);
             }
             Invoker.Invoke(Hash.GET_WATER_HEIGHT);
             height = _height;
@@ -62,7 +62,7 @@ namespace RAGE.Game
             Invoker.PushEventFloat(z);
             unsafe
             {
-                Invoker.PushEventFloatRef((float*)&_height);
+                Invoker.PushEventFloatRef(&_height);
             }
             Invoker.Invoke(Hash.GET_WATER_HEIGHT_NO_WAVES);
             height = _height;
@@ -118,7 +118,7 @@ namespace RAGE.Game
             {
                 fixed (float* floatPtr = _result)
                 {
-                    Invoker.PushEventVectorRef((float*)floatPtr);
+                    Invoker.PushEventVectorRef(floatPtr);
                     Invoker.Invoke(Hash.TEST_PROBE_AGAINST_WATER);
                 }
             }
@@ -137,7 +137,7 @@ namespace RAGE.Game
             Invoker.PushEventInt(p3);
             unsafe
             {
-                Invoker.PushEventIntRef((int*)&_p4);
+                Invoker.PushEventIntRef(&_p4);
             }
             Invoker.Invoke(Hash.TEST_VERTICAL_PROBE_AGAINST_ALL_WATER);
             p4 = _p4;
