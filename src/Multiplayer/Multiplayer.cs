@@ -38,14 +38,14 @@ namespace Multiplayer
             }
         }
 
-        static async void FileWriteAsync(string filePath, string messaage)
+        static async void FileWriteAsync(string filePath, string message)
         {
             try
             {
                 using (var stream = new FileStream(filePath, FileMode.Append, FileAccess.Write, FileShare.Write, 4096, true))
                 using (StreamWriter sw = new StreamWriter(stream))
                 {
-                    await sw.WriteLineAsync(messaage).ConfigureAwait(false);
+                    await sw.WriteLineAsync(message).ConfigureAwait(false);
                 }
             }
             catch (Exception)
@@ -70,12 +70,12 @@ namespace Multiplayer
             }
         }
 
-        static void FileWrite(string filePath, string messaage)
+        static void FileWrite(string filePath, string message)
         {
             using (var stream = new FileStream(filePath, FileMode.Append, FileAccess.Write, FileShare.Write, 4096, true))
             using (StreamWriter sw = new StreamWriter(stream))
             {
-                sw.WriteLine(messaage);
+                sw.WriteLine(message);
             }
         }
 
@@ -116,18 +116,18 @@ namespace Multiplayer
                     }
                 };
 
-                foreach (var ass in EventHandler.assemblies)
+                foreach (var assembly in EventHandler.assemblies)
                 {
                     try
                     {
-                        var path = RuntimeFolder + ass;
-                        EventHandler.Assemblies.Add(ass, path);
+                        var path = RuntimeFolder + assembly;
+                        EventHandler.Assemblies.Add(assembly, path);
                         AppDomain.CurrentDomain.Load(AssemblyName.GetAssemblyName(path));
                     }
                     catch (Exception ex)
                     {
                         LogSync(ex.Message);
-                        LogSync(RuntimeFolder + ass);
+                        LogSync(RuntimeFolder + assembly);
                     }
                 }
 
@@ -156,7 +156,7 @@ namespace Multiplayer
                     return Assembly.LoadFrom(EventHandler.Assemblies[name]);
                 };
 
-                var compilateResult = CSharpCompilation.Create("ServerPackage",
+                var compilation = CSharpCompilation.Create("ServerPackage",
                         new List<SyntaxTree>
                         {
                             CSharpSyntaxTree.ParseText(@"using RAGE; using RAGE.Game; public class Dummy : Events.Script { Dummy() { } }", path: "DummyScript.cs", encoding: Encoding.UTF8)
@@ -171,7 +171,7 @@ namespace Multiplayer
                 using (var peStream = new MemoryStream())
                     using (var pdbStream = new MemoryStream())
                     {
-                        EmitResult result = compilateResult.Emit(peStream, pdbStream);
+                        EmitResult result = compilation.Emit(peStream, pdbStream);
                     }
 
 
