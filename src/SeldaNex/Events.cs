@@ -119,9 +119,7 @@ namespace SeldaNex
             }
             else
             {
-                Dictionary<ulong, RAGE.Events.OnEntityDataChangeDelegate> dataChangeHandlers = Events.DataChangeHandlers;
-                ulong num = hash;
-                dataChangeHandlers[num] = (RAGE.Events.OnEntityDataChangeDelegate)Delegate.Combine(dataChangeHandlers[num], handler);
+                Events.DataChangeHandlers[hash] = (RAGE.Events.OnEntityDataChangeDelegate)Delegate.Combine(Events.DataChangeHandlers[hash], handler);
             }
         }
 
@@ -134,24 +132,22 @@ namespace SeldaNex
             }
             else
             {
-                Dictionary<ulong, RAGE.Events.CallDelegate> remoteCallHandlers = Events.RemoteCallHandlers;
-                ulong num = hash;
-                remoteCallHandlers[num] = (RAGE.Events.CallDelegate)Delegate.Combine(remoteCallHandlers[num], handler);
+                Events.RemoteCallHandlers[hash] = (RAGE.Events.CallDelegate)Delegate.Combine(Events.RemoteCallHandlers[hash], handler);
             }
         }
 
         public static void CallLocal(string eventName, params object[] args)
         {
-            ulong num = HashCore<XXHash64Core, XXHash64StreamingCore, ulong>.Hash(0, Encoding.UTF8.GetBytes(eventName));
+            ulong eventHash = HashCore<XXHash64Core, XXHash64StreamingCore, ulong>.Hash(0, Encoding.UTF8.GetBytes(eventName));
             Events.EventPusher.Push(args);
-            EventMethods.TriggerLocal(num);
+            EventMethods.TriggerLocal(eventHash);
         }
 
         public static void CallRemote(string eventName, params object[] args)
         {
-            ulong num = HashCore<XXHash64Core, XXHash64StreamingCore, ulong>.Hash(0, Encoding.UTF8.GetBytes(eventName));
+            ulong eventHash = HashCore<XXHash64Core, XXHash64StreamingCore, ulong>.Hash(0, Encoding.UTF8.GetBytes(eventName));
             Events.EventPusher.Push(args);
-            EventMethods.TriggerRemote(num);
+            EventMethods.TriggerRemote(eventHash);
         }
 
         internal class EventPusher
@@ -164,8 +160,8 @@ namespace SeldaNex
                 }
                 else
                 {
-                    System.Type type1 = obj.GetType();
-                    switch (System.Type.GetTypeCode(type1))
+                    System.Type type = obj.GetType();
+                    switch (System.Type.GetTypeCode(type))
                     {
                         case TypeCode.SByte:
                         case TypeCode.Byte:
@@ -199,7 +195,7 @@ namespace SeldaNex
                                 Invoker.PushEventEntity(entity.Id, (byte)entity.Type);
                                 break;
                             }
-                            if (type1 == typeof(Vector3))
+                            if (type == typeof(Vector3))
                             {
                                 Vector3 vector3 = (Vector3)obj;
                                 Invoker.PushEventVector(vector3.X, vector3.Y, vector3.Z);
@@ -225,8 +221,7 @@ namespace SeldaNex
 
                 for (var index = 0; index < args.Length; ++index)
                 {
-                    var obj = args[index];
-                    Events.EventPusher.PushOne(obj);
+                    Events.EventPusher.PushOne(args[index]);
                 }
             }
         }
