@@ -123,17 +123,17 @@ namespace SeldaNex
 
     class EntityManager
     {
-        internal static EntityPool<Player> Players = new EntityPool<Player>((byte)0);
-        internal static EntityPool<Vehicle> Vehicles = new EntityPool<Vehicle>((byte)1);
-        internal static EntityPool<Object> Objects = new EntityPool<Object>((byte)2);
-        internal static EntityPool<Pickup> Pickups = new EntityPool<Pickup>((byte)3);
-        internal static EntityPool<Blip> Blips = new EntityPool<Blip>((byte)4);
-        internal static EntityPool<Checkpoint> Checkpoints = new EntityPool<Checkpoint>((byte)5);
-        internal static EntityPool<Marker> Markers = new EntityPool<Marker>((byte)6);
-        internal static EntityPool<Colshape> Colshapes = new EntityPool<Colshape>((byte)7);
-        internal static EntityPool<TextLabel> TextLabels = new EntityPool<TextLabel>((byte)8);
-        internal static EntityPool<RAGE.Elements.Ped> Peds = new EntityPool<RAGE.Elements.Ped>((byte)9);
-        internal static EntityPool<Camera> Cameras = new EntityPool<Camera>((byte)10);
+        internal static EntityPool<Player> Players = new EntityPool<Player>((byte)Elements.Type.Player);
+        internal static EntityPool<Vehicle> Vehicles = new EntityPool<Vehicle>((byte)Elements.Type.Vehicle);
+        internal static EntityPool<Object> Objects = new EntityPool<Object>((byte)Elements.Type.Object);
+        internal static EntityPool<Pickup> Pickups = new EntityPool<Pickup>((byte)Elements.Type.Pickup);
+        internal static EntityPool<Blip> Blips = new EntityPool<Blip>((byte)Elements.Type.Blip);
+        internal static EntityPool<Checkpoint> Checkpoints = new EntityPool<Checkpoint>((byte)Elements.Type.Checkpoint);
+        internal static EntityPool<Marker> Markers = new EntityPool<Marker>((byte)Elements.Type.Marker);
+        internal static EntityPool<Colshape> Colshapes = new EntityPool<Colshape>((byte)Elements.Type.Colshape);
+        internal static EntityPool<TextLabel> TextLabels = new EntityPool<TextLabel>((byte)Elements.Type.TextLabel);
+        internal static EntityPool<RAGE.Elements.Ped> Peds = new EntityPool<RAGE.Elements.Ped>((byte)Elements.Type.Ped);
+        internal static EntityPool<Camera> Cameras = new EntityPool<Camera>((byte)Elements.Type.Camera);
         internal static EntityPool<HtmlWindow> Windows = new EntityPool<HtmlWindow>((byte)0);
 
         internal static Entity GetAt(Elements.Type type, ushort entityId)
