@@ -11,13 +11,17 @@ public class NativeTests
             var found = RAGE.Game.Water.GetWaterHeight(1, 2.5f, -3, ref height);
             var recording = 0;
             var rotation = RAGE.Game.Vehicle.GetRotationOfVehicleRecordingAtTime(4, 0.5f, ref recording);
-            Chat.Output($""{found} {height} {RAGE.Game.Pad.GetControlInstructionalButton(2, 51, true)} {rotation.X} {rotation.Y} {rotation.Z} {RAGE.Game.Clock.GetClockHours()}"");",
-            "!native 0xF6829842C06AE524 12.5", "!native 0x0499D7B09FC9B407 \"b_1015\"", "!native 0x2058206FBE79A8AD [1,2,3]", "!native 0x25223CA6B4D20B7F 14");
+            float heading = 0;
+            RAGE.Game.Pathfind.GetNthClosestVehicleNodeIdWithHeading(1, 2, 3, 1, new Vector3(0, 0, 0), ref heading, 0, 0, 0);
+            Chat.Output($""{found} {height} {RAGE.Game.Pad.GetControlInstructionalButton(2, 51, true)} {rotation.X} {rotation.Y} {rotation.Z} {RAGE.Game.Clock.GetClockHours()} {heading}"");",
+            "!native 0xF6829842C06AE524 12.5", "!native 0x0499D7B09FC9B407 \"b_1015\"", "!native 0x2058206FBE79A8AD [1,2,3]", "!native 0x25223CA6B4D20B7F 14",
+            "!native 0x6448050E9C2A7207 90");
 
         Assert.Contains("native 0xF6829842C06AE524 (1, 2.5, -3, &float)", output);
         Assert.Contains("native 0x2058206FBE79A8AD (4, 0.5, &int)", output);
         Assert.Contains("native 0x0499D7B09FC9B407 (2, 51, true)", output);
-        Assert.Contains("chat: True 12.5 b_1015 1 2 3 14", output);
+        Assert.Contains("native 0x6448050E9C2A7207 (1, 2, 3, 1, &vector, &float, 0, 0, 0)", output);
+        Assert.Contains("chat: True 12.5 b_1015 1 2 3 14 90", output);
     }
 
     [Fact]
@@ -43,9 +47,17 @@ public class NativeTests
             RAGE.Game.Ai.ClearSequenceTask(ref sequence);
             var position = new Vector3(1, 2, 3);
             RAGE.Game.Player.SetPlayerWantedCentrePosition(position, false, false);
-            Chat.Output($""{handle} {sequence} {position.X} {position.Y} {position.Z}"");");
+            var vars = 4;
+            RAGE.Game.Network.NetworkRegisterHostBroadcastVariables(ref vars, 1);
+            var saved = 5;
+            RAGE.Game.Misc.RegisterIntToSave(ref saved, ""saved"");
+            var stats = new int[5] { 6, 6, 6, 6, 6 };
+            RAGE.Game.Weapon.GetWeaponHudStats(1, ref stats[0]);
+            var data = new int[2] { 8, 8 };
+            RAGE.Game.Script.GetEventData(false, 0, ref data[0], 2);
+            Chat.Output($""{handle} {sequence} {position.X} {position.Y} {position.Z} {vars} {saved} {stats[0]} {data[0]}"");");
 
-        Assert.Contains("chat: 7 3 1 2 3", output);
+        Assert.Contains("chat: 7 3 1 2 3 4 5 6 8", output);
     }
 
     [Fact]

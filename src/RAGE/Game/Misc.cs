@@ -1014,38 +1014,42 @@ namespace RAGE.Game
 
         public static unsafe void RegisterFloatToSave(ref int p0, string name)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventString(name);
-            Invoker.Invoke(0x7caec29ecb5dfebb);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventString(name);
+                Invoker.Invoke(0x7caec29ecb5dfebb);
+            }
         }
 
         public static unsafe void RegisterIntToSave(ref int p0, string name)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventString(name);
-            Invoker.Invoke(0x34c9ee5986258415);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventString(name);
+                Invoker.Invoke(0x34c9ee5986258415);
+            }
         }
 
         public static unsafe void RegisterEnumToSave(ref int p0, string name)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventString(name);
-            Invoker.Invoke(0x10c2fa78d0e128a1);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventString(name);
+                Invoker.Invoke(0x10c2fa78d0e128a1);
+            }
         }
 
         public static unsafe void RegisterBoolToSave(ref int p0, string name)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventString(name);
-            Invoker.Invoke(0xc8f4131414c835a1);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventString(name);
+                Invoker.Invoke(0xc8f4131414c835a1);
+            }
         }
 
         public static unsafe int RegisterSaveHouse(float p0, float p1, float p2, float p3, ref int p4, int p5, int p6)
@@ -1065,11 +1069,12 @@ namespace RAGE.Game
 
         public static unsafe void RegisterTextLabelToSave(ref int p0, string name)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventString(name);
-            Invoker.Invoke(0xedb1232c5beae62f);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventString(name);
+                Invoker.Invoke(0xedb1232c5beae62f);
+            }
         }
 
         public static void RemoveDispatchSpawnBlockingArea(int p0)
@@ -1424,32 +1429,35 @@ namespace RAGE.Game
 
         public static unsafe void StartSaveArray(ref int p0, int p1, string arrayName)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventInt(p1);
-            Invoker.PushEventString(arrayName);
-            Invoker.Invoke(0x60fe567df1b1af9d);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventInt(p1);
+                Invoker.PushEventString(arrayName);
+                Invoker.Invoke(0x60fe567df1b1af9d);
+            }
         }
 
         public static unsafe void StartSaveData(ref int p0, int p1, bool p2)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventInt(p1);
-            Invoker.PushEventBoolean(p2);
-            Invoker.Invoke(0xa9575f812c6a7997);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventInt(p1);
+                Invoker.PushEventBoolean(p2);
+                Invoker.Invoke(0xa9575f812c6a7997);
+            }
         }
 
         public static unsafe void StartSaveStruct(ref int p0, int p1, string structName)
         {
-            int outValue = 0;
-            Invoker.PushEventIntRef(&outValue);
-            Invoker.PushEventInt(p1);
-            Invoker.PushEventString(structName);
-            Invoker.Invoke(0xbf737600cddbeadd);
-            p0 = outValue;
+            fixed (int* ptr = &p0)
+            {
+                Invoker.PushEventIntRef(ptr);
+                Invoker.PushEventInt(p1);
+                Invoker.PushEventString(structName);
+                Invoker.Invoke(0xbf737600cddbeadd);
+            }
         }
 
         public static void StopSaveData()
@@ -2097,38 +2105,42 @@ namespace RAGE.Game
 
             public static unsafe void _0x6F7794F28C6B2535(ref int p0, string name)
             {
-                int outValue = 0;
-                Invoker.PushEventIntRef(&outValue);
-                Invoker.PushEventString(name);
-                Invoker.Invoke(0x6f7794f28c6b2535);
-                p0 = outValue;
+                fixed (int* ptr = &p0)
+                {
+                    Invoker.PushEventIntRef(ptr);
+                    Invoker.PushEventString(name);
+                    Invoker.Invoke(0x6f7794f28c6b2535);
+                }
             }
 
             public static unsafe void _0x48F069265A0E4BEC(ref int p0, string name)
             {
-                int outValue = 0;
-                Invoker.PushEventIntRef(&outValue);
-                Invoker.PushEventString(name);
-                Invoker.Invoke(0x48f069265a0e4bec);
-                p0 = outValue;
+                fixed (int* ptr = &p0)
+                {
+                    Invoker.PushEventIntRef(ptr);
+                    Invoker.PushEventString(name);
+                    Invoker.Invoke(0x48f069265a0e4bec);
+                }
             }
 
             public static unsafe void _0x8269816F6CFD40F8(ref int p0, string name)
             {
-                int outValue = 0;
-                Invoker.PushEventIntRef(&outValue);
-                Invoker.PushEventString(name);
-                Invoker.Invoke(0x8269816f6cfd40f8);
-                p0 = outValue;
+                fixed (int* ptr = &p0)
+                {
+                    Invoker.PushEventIntRef(ptr);
+                    Invoker.PushEventString(name);
+                    Invoker.Invoke(0x8269816f6cfd40f8);
+                }
             }
 
             public static unsafe void _0xFAA457EF263E8763(ref int p0, string name)
             {
-                int outValue = 0;
-                Invoker.PushEventIntRef(&outValue);
-                Invoker.PushEventString(name);
-                Invoker.Invoke(0xfaa457ef263e8763);
-                p0 = outValue;
+                fixed (int* ptr = &p0)
+                {
+                    Invoker.PushEventIntRef(ptr);
+                    Invoker.PushEventString(name);
+                    Invoker.Invoke(0xfaa457ef263e8763);
+                }
             }
 
             public static void _0xB129E447A2EDA4BF(int p0, bool p1)

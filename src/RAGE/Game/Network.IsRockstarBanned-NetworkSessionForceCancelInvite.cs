@@ -694,11 +694,12 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naVars = 0;
-                Invoker.PushEventIntRef(&naVars);
-                Invoker.PushEventInt(numVars);
-                Invoker.Invoke.Invoke(4511251136389182869UL);
-                vars = naVars;
+                fixed (int* naVars = &vars)
+                {
+                    Invoker.PushEventIntRef(naVars);
+                    Invoker.PushEventInt(numVars);
+                    Invoker.Invoke.Invoke(4511251136389182869UL);
+                }
             }
         }
 
@@ -706,11 +707,12 @@ namespace RAGE.Game
         {
             unsafe
             {
-                int naVars = 0;
-                Invoker.PushEventIntRef(&naVars);
-                Invoker.PushEventInt(numVars);
-                Invoker.Invoke.Invoke(3703272359995417109UL);
-                vars = naVars;
+                fixed (int* naVars = &vars)
+                {
+                    Invoker.PushEventIntRef(naVars);
+                    Invoker.PushEventInt(numVars);
+                    Invoker.Invoke.Invoke(3703272359995417109UL);
+                }
             }
         }
 

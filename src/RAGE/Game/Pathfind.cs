@@ -273,21 +273,23 @@ namespace RAGE.Game {
 		/// <summary>
 		/// GET_NTH_CLOSEST_VEHICLE_NODE_ID_WITH_HEADING
 		/// </summary>
-		public static unsafe int GetNthClosestVehicleNodeIdWithHeading(float x, float y, float z, int nthClosest, Vector3 outPosition, float outHeading, int p6, float p7, float p8) {
+		public static unsafe int GetNthClosestVehicleNodeIdWithHeading(float x, float y, float z, int nthClosest, Vector3 outPosition, ref float outHeading, int p6, float p7, float p8) {
 			float[] _outPosition2 = new float[6];
+			float _outHeading = 0f;
 			SeldaNex.Invoker.PushEventFloat(x);
 			SeldaNex.Invoker.PushEventFloat(y);
 			SeldaNex.Invoker.PushEventFloat(z);
 			SeldaNex.Invoker.PushEventInt(nthClosest);
 			fixed (float* outPosition2 = _outPosition2) {
 				SeldaNex.Invoker.PushEventVectorRef(outPosition2);
-				SeldaNex.Invoker.PushEventFloat(outHeading);
+				SeldaNex.Invoker.PushEventFloatRef(&_outHeading);
 				SeldaNex.Invoker.PushEventInt(p6);
 				SeldaNex.Invoker.PushEventFloat(p7);
 				SeldaNex.Invoker.PushEventFloat(p8);
 				SeldaNex.Invoker.Invoke(7226031162423669255ul);
 			}
 			outPosition.SetFromBuffer(_outPosition2);
+			outHeading = _outHeading;
 			return SeldaNex.Invoker.GetInvokeReturnInt();
 		}
 

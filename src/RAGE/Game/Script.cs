@@ -36,15 +36,14 @@ namespace RAGE.Game
 
 		public static unsafe bool GetEventData(bool p0, int eventNum, ref int argStruct, int argStructSize)
 		{
-			var argStruct1 = new int();
-
-			Invoker.PushEventBoolean(p0);
-			Invoker.PushEventInt(eventNum);
-			Invoker.PushEventIntRef(&argStruct1);
-			Invoker.PushEventInt(argStructSize);
-			Invoker.Invoke(2955069715068431737ul);
-
-			argStruct = argStruct1;
+			fixed (int* argStruct1 = &argStruct)
+			{
+				Invoker.PushEventBoolean(p0);
+				Invoker.PushEventInt(eventNum);
+				Invoker.PushEventIntRef(argStruct1);
+				Invoker.PushEventInt(argStructSize);
+				Invoker.Invoke(2955069715068431737ul);
+			}
 
 			return Invoker.GetInvokeReturnBool();
 		}
@@ -185,13 +184,14 @@ namespace RAGE.Game
 
 		public static unsafe void TriggerScriptEvent(bool p0, ref int args, int argCount, int bit)
 		{
-			var args1 = args;
-			Invoker.PushEventBoolean(p0);
-			Invoker.PushEventIntRef(&args1);
-			Invoker.PushEventInt(argCount);
-			Invoker.PushEventInt(bit);
-			Invoker.Invoke(6550939030955736669ul);
-			args = args1;
+			fixed (int* args1 = &args)
+			{
+				Invoker.PushEventBoolean(p0);
+				Invoker.PushEventIntRef(args1);
+				Invoker.PushEventInt(argCount);
+				Invoker.PushEventInt(bit);
+				Invoker.Invoke(6550939030955736669ul);
+			}
 		}
 
 		public class Unknown
@@ -260,13 +260,14 @@ namespace RAGE.Game
 
 			public static unsafe void _0xA40CC53DF8E50837(bool p0, ref int args, int argCount, int bit)
 			{
-				var args1 = args;
-				Invoker.PushEventBoolean(p0);
-				Invoker.PushEventIntRef(&args1);
-				Invoker.PushEventInt(argCount);
-				Invoker.PushEventInt(bit);
-				Invoker.Invoke(11821039991900145719ul);
-				args = args1;
+				fixed (int* args1 = &args)
+				{
+					Invoker.PushEventBoolean(p0);
+					Invoker.PushEventIntRef(args1);
+					Invoker.PushEventInt(argCount);
+					Invoker.PushEventInt(bit);
+					Invoker.Invoke(11821039991900145719ul);
+				}
 			}
 		}
 	}

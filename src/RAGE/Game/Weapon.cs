@@ -275,12 +275,15 @@ namespace Game
 
         public static bool GetWeaponComponentHudStats(uint componentHash, ref int outData)
         {
-            int a = new int();
-
             Invoker.PushEventUInt(componentHash);
-            unsafe { Invoker.PushEventIntRef(&a); }
-            Invoker.Invoke(12955435042151262712);
-            outData = a;
+            unsafe
+            {
+                fixed (int* a = &outData)
+                {
+                    Invoker.PushEventIntRef(a);
+                    Invoker.Invoke(12955435042151262712);
+                }
+            }
             return Invoker.GetInvokeReturnBool();
         }
 
@@ -300,12 +303,15 @@ namespace Game
 
         public static bool GetWeaponHudStats(uint weaponHash, ref int outData)
         {
-            int a = new int();
-
             Invoker.PushEventUInt(weaponHash);
-            unsafe { Invoker.PushEventIntRef(&a); }
-            Invoker.Invoke(15649009931461107386);
-            outData = a;
+            unsafe
+            {
+                fixed (int* a = &outData)
+                {
+                    Invoker.PushEventIntRef(a);
+                    Invoker.Invoke(15649009931461107386);
+                }
+            }
             return Invoker.GetInvokeReturnBool();
         }
 
